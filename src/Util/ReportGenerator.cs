@@ -2,6 +2,7 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using MoisterAnalyser.Models;
 using System.IO;
+using Color = iTextSharp.text.BaseColor;
 
 namespace MoisterAnalyser.Util
 {
@@ -28,7 +29,7 @@ namespace MoisterAnalyser.Util
             // the letterhead that reaches down to y 724.
             float TopSpace = (1.15f * TWIPS);
 
-            Document pdfReport = new Document(PageSize.LETTER, PrintableWidth, PrintableWidth, TopSpace, PrintableWidth);
+            Document pdfReport = new Document(PageSize.Letter, PrintableWidth, PrintableWidth, TopSpace, PrintableWidth);
             MemoryStream memoryStream = new MemoryStream();
             PdfWriter writer = PdfWriter.GetInstance(pdfReport, memoryStream);
 
@@ -91,14 +92,14 @@ namespace MoisterAnalyser.Util
 
                 //Company Name
                 header.BeginText();
-                header.SetColorFill(new iTextSharp.text.Color(95, 151, 245));
+                header.SetColorFill(new Color(95, 151, 245));
                 header.SetFontAndSize(bf, 18f);
                 // x 575 is 1 pt inside the right margin (612 - 36 = 576); every letterhead line
                 // right-aligns there.
                 header.ShowTextAligned(Element.ALIGN_RIGHT, data.CompanyName, 575f, 765, 0);
 
                 //Company Address
-                header.SetColorFill(new iTextSharp.text.Color(0, 0, 0));
+                header.SetColorFill(new Color(0, 0, 0));
                 // Address, email and phone use regular weight; only the company name is bold.
                 bf = BaseFont.CreateFont(BaseFont.HELVETICA, BaseFont.CP1252, false);
                 header.SetFontAndSize(bf, 11);
