@@ -1,0 +1,95 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MoisterAnalyser.Tests
+{
+    /// <summary>
+    /// Runs against the balance's stand-in (stubs/balance.sh start), with stubs/modemlines.so
+    /// preloaded, as the README's test command does.
+    /// </summary>
+    public class SerialTests
+    {
+        static void BalanceSends(params string[] lines)
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "stubs", "balance.sh")))
+            {
+                dir = dir.Parent;
+            }
+            var send = new ProcessStartInfo("bash", "stubs/balance.sh send") { WorkingDirectory = dir.FullName, UseShellExecute = false, RedirectStandardInput = true };
+            using (var process = Process.Start(send))
+            {
+                process.StandardInput.Write(string.Join("\n", lines) + "\n");
+                process.StandardInput.Close();
+                process.WaitForExit();
+            }
+        }
+
+        static MainForm Connected()
+        {
+            var form = new MainForm();
+            form.Show();
+            Application.DoEvents();
+            // As a user would: pick the balance's port, then click Connect.
+            var port = Ui.Find<ComboBox>(form, "portNameComboBox");
+            port.Focus();
+            port.SelectedItem = "/dev/ttyUSB0";
+            Ui.Find<Button>(form, "btnStart").Focus();
+            Ui.Find<Button>(form, "btnStart").PerformClick();
+            return form;
+        }
+
+        [Fact]
+        public void LinesFromTheBalanceShowInMeasurementResultsUntilDisconnect()
+        {
+            using (var form = Connected())
+            {
+                var results = Ui.Find<RichTextBox>(form, "rtbReceive");
+                Assert.True(Ui.Find<GroupBox>(form, "gbMeasurementresult").Enabled);
+
+                BalanceSends("Moisture 12.34 %", "Dry weight 4.321 g");
+                Ui.WaitFor(() => results.Text.Contains("4.321 g"));
+                var lines = results.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.StartsWith("Date & Time : ", lines[0]);
+                Assert.Equal(new[] { "Moisture 12.34 %", "Dry weight 4.321 g" }, new[] { lines[1], lines[2] });
+
+                Ui.Find<Button>(form, "btnStop").PerformClick();
+                Assert.False(Ui.Find<GroupBox>(form, "gbMeasurementresult").Enabled);
+                Assert.True(Ui.Find<Button>(form, "btnStart").Visible);
+
+                // With the port closed, what the balance sends waits in the line until Connect.
+                BalanceSends("Moisture 9.99 %");
+                var until = DateTime.Now.AddMilliseconds(500);
+                while (DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(20); }
+                Assert.DoesNotContain("9.99", results.Text);
+
+                Ui.Find<Button>(form, "btnStart").PerformClick();
+                Ui.WaitFor(() => results.Text.Contains("9.99"));
+                Ui.Find<Button>(form, "btnStop").PerformClick();
+            }
+        }
+
+        [Fact]
+        public void LongResultsKeepTheNewestText()
+        {
+            using (var form = Connected())
+            {
+                var results = Ui.Find<RichTextBox>(form, "rtbReceive");
+                BalanceSends("OLDEST" + new string('x', 700) + "END");
+                Ui.WaitFor(() => results.Text.Contains("END"));
+                BalanceSends("NEWEST");
+                Ui.WaitFor(() => results.Text.Contains("NEWEST"));
+                Ui.Find<Button>(form, "btnStop").PerformClick();
+
+                Assert.DoesNotContain("OLDEST", results.Text);
+                Assert.DoesNotContain("Date & Time", results.Text);
+                Assert.Contains(new string('x', 500) + "END", results.Text);
+                Assert.True(results.TextLength <= 600 + "NEWEST\r\n".Length);
+            }
+        }
+    }
+}
