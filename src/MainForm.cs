@@ -706,8 +706,7 @@ namespace MoisterAnalyser
                 e.Graphics.DrawString("Contract Number", new Font("Helvetica", 10, FontStyle.Bold), Brushes.Black, new Point(75, 310));
                 e.Graphics.DrawString(": " + tbcontractnr.Text, new Font("Helvetica", 10, FontStyle.Regular), Brushes.Black, new Point(400, 310));
                 e.Graphics.DrawString("Address", new Font("Helvetica", 10, FontStyle.Bold), Brushes.Black, new Point(75, 340));
-                // This line uses tbAddress, the company address field.
-                e.Graphics.DrawString(": " + tbAddress.Text, new Font("Helvetica", 10, FontStyle.Regular), Brushes.Black, new Point(400, 340));
+                e.Graphics.DrawString(": " + tbCustomeraddress.Text, new Font("Helvetica", 10, FontStyle.Regular), Brushes.Black, new Point(400, 340));
                 e.Graphics.DrawString("Zipcode", new Font("Helvetica", 10, FontStyle.Bold), Brushes.Black, new Point(75, 370));
                 e.Graphics.DrawString(": " + tbZipcode.Text, new Font("Helvetica", 10, FontStyle.Regular), Brushes.Black, new Point(400, 370));
                 e.Graphics.DrawString("Place", new Font("Helvetica", 10, FontStyle.Bold), Brushes.Black, new Point(75, 400));

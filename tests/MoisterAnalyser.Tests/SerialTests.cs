@@ -29,24 +29,10 @@ namespace MoisterAnalyser.Tests
             }
         }
 
-        static MainForm Connected()
-        {
-            var form = new MainForm();
-            form.Show();
-            Application.DoEvents();
-            // As a user would: pick the balance's port, then click Connect.
-            var port = Ui.Find<ComboBox>(form, "portNameComboBox");
-            port.Focus();
-            port.SelectedItem = "/dev/ttyUSB0";
-            Ui.Find<Button>(form, "btnStart").Focus();
-            Ui.Find<Button>(form, "btnStart").PerformClick();
-            return form;
-        }
-
         [Fact]
         public void LinesFromTheBalanceShowInMeasurementResultsUntilDisconnect()
         {
-            using (var form = Connected())
+            using (var form = Ui.Connected())
             {
                 var results = Ui.Find<RichTextBox>(form, "rtbReceive");
                 Assert.True(Ui.Find<GroupBox>(form, "gbMeasurementresult").Enabled);
@@ -76,7 +62,7 @@ namespace MoisterAnalyser.Tests
         [Fact]
         public void LongResultsKeepTheNewestText()
         {
-            using (var form = Connected())
+            using (var form = Ui.Connected())
             {
                 var results = Ui.Find<RichTextBox>(form, "rtbReceive");
                 BalanceSends("OLDEST" + new string('x', 700) + "END");

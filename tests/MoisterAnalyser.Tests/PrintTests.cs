@@ -1,0 +1,87 @@
+using System;
+using System.Diagnostics;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MoisterAnalyser.Tests
+{
+    /// <summary>
+    /// Runs against the printer's stand-in (stubs/printer.sh start): the printed pages land as a
+    /// PDF in ~/PDF, read back with pdftotext.
+    /// </summary>
+    public class PrintTests
+    {
+        static readonly string Printed = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+
+        static string[] Pages(string pdf)
+        {
+            var text = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var process = Process.Start(text))
+            {
+                // pdftotext ends every page with a form feed.
+                return process.StandardOutput.ReadToEnd().Split('\f').Where(page => page.Trim().Length > 0).ToArray();
+            }
+        }
+
+        static MainForm Filled()
+        {
+            var form = Ui.Connected();
+            Ui.Find<TextBox>(form, "tbName").Text = "Acme Lab";
+            Ui.Find<TextBox>(form, "tbAddress").Text = "Company Road 1";
+            Ui.Find<TextBox>(form, "tbSerialnr").Text = "SN-77";
+            Ui.Find<TextBox>(form, "tbCustomeraddress").Text = "Customer Street 5";
+            Ui.Find<RichTextBox>(form, "rtbReceive").Text = "Moisture 12.34 %";
+            Ui.Find<TextBox>(form, "tbRemarks").Text = "Dried at 105 C";
+            return form;
+        }
+
+        [Fact]
+        public void EachPrintGivesThreePagesWithTheFormsValues()
+        {
+            Directory.CreateDirectory(Printed);
+            var before = Directory.GetFiles(Printed, "*.pdf");
+            using (var form = Filled())
+            {
+                var print = Ui.Find<ToolStrip>(form, "toolStrip1").Items["printToolStripButton"];
+                print.PerformClick();
+                print.PerformClick();
+                Ui.Find<Button>(form, "btnStop").PerformClick();
+            }
+
+            string[] printed = null;
+            Ui.WaitFor(() => (printed = Directory.GetFiles(Printed, "*.pdf").Except(before).OrderBy(File.GetLastWriteTime).ToArray()).Length == 2, 60000);
+            foreach (var pdf in printed)
+            {
+                var pages = Pages(pdf);
+                Assert.Equal(3, pages.Length);
+                Assert.All(pages, page => Assert.Contains("Acme Lab", page));
+                Assert.Contains("Device Information", pages[0]);
+                Assert.Contains("SN-77", pages[0]);
+                Assert.Contains("Customer Street 5", pages[1]);
+                Assert.Contains("Moisture 12.34 %", pages[1]);
+                Assert.Contains("Dried at 105 C", pages[2]);
+            }
+        }
+
+        [Fact]
+        public void PrintPreviewRunsTheThreePages()
+        {
+            using (var form = Filled())
+            {
+                int pages = 0;
+                Ui.Field<PrintDocument>(form, "MSPrintDocument").PrintPage += (sender, e) => pages++;
+                Ui.WhenOpen<PrintPreviewDialog>(preview =>
+                {
+                    Ui.WaitFor(() => pages == 3);
+                    preview.Close();
+                });
+                Ui.Find<ToolStrip>(form, "toolStrip1").Items["PrintPreview"].PerformClick();
+                Ui.Find<Button>(form, "btnStop").PerformClick();
+                Assert.Equal(3, pages);
+            }
+        }
+    }
+}
