@@ -247,7 +247,7 @@ namespace MoisterAnalyser
             tbEmail.Text = "";
             tbSteuernr.Text = "";
            
-            cmbSelect.Text = "";
+            cmbSelect.SelectedIndex = -1;
             tbMax.Text = "";
             tbResolution.Text = "";
             tbSerialnr.Text = "";
@@ -439,9 +439,8 @@ namespace MoisterAnalyser
                 result.AppendFormat("<SampleDateTime>{0}</SampleDateTime>{1}", EscapeXMLValue(info.SampleDateTime), Environment.NewLine);
 
                 // The measurement text goes into CDATA unescaped, so raw balance output is stored
-                // as received. The spaces placed inside the CDATA become part of the value when
-                // the file is reopened.
-                result.AppendFormat("<MeasurementResults><![CDATA[ {0} ]]></MeasurementResults>{1}", info.MeasurementResults, Environment.NewLine);
+                // as received and reopens as it was saved.
+                result.AppendFormat("<MeasurementResults><![CDATA[{0}]]></MeasurementResults>{1}", info.MeasurementResults, Environment.NewLine);
                 result.AppendFormat("<Remarks>{0}</Remarks>{1}", EscapeXMLValue(info.Remarks), Environment.NewLine);
 
                 result.AppendFormat("<SettingsPortName>{0}</SettingsPortName>{1}", EscapeXMLValue(info.SettingsPortName), Environment.NewLine);

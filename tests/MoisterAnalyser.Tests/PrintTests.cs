@@ -26,16 +26,14 @@ namespace MoisterAnalyser.Tests
             }
         }
 
-        static MainForm Filled()
+        static void Fill(MainForm form)
         {
-            var form = Ui.Connected();
             Ui.Find<TextBox>(form, "tbName").Text = "Acme Lab";
             Ui.Find<TextBox>(form, "tbAddress").Text = "Company Road 1";
             Ui.Find<TextBox>(form, "tbSerialnr").Text = "SN-77";
             Ui.Find<TextBox>(form, "tbCustomeraddress").Text = "Customer Street 5";
             Ui.Find<RichTextBox>(form, "rtbReceive").Text = "Moisture 12.34 %";
             Ui.Find<TextBox>(form, "tbRemarks").Text = "Dried at 105 C";
-            return form;
         }
 
         [Fact]
@@ -43,13 +41,13 @@ namespace MoisterAnalyser.Tests
         {
             Directory.CreateDirectory(Printed);
             var before = Directory.GetFiles(Printed, "*.pdf");
-            using (var form = Filled())
+            Ui.Connected(form =>
             {
+                Fill(form);
                 var print = Ui.Find<ToolStrip>(form, "toolStrip1").Items["printToolStripButton"];
                 print.PerformClick();
                 print.PerformClick();
-                Ui.Find<Button>(form, "btnStop").PerformClick();
-            }
+            });
 
             string[] printed = null;
             Ui.WaitFor(() => (printed = Directory.GetFiles(Printed, "*.pdf").Except(before).OrderBy(File.GetLastWriteTime).ToArray()).Length == 2, 60000);
@@ -69,8 +67,9 @@ namespace MoisterAnalyser.Tests
         [Fact]
         public void PrintPreviewRunsTheThreePages()
         {
-            using (var form = Filled())
+            Ui.Connected(form =>
             {
+                Fill(form);
                 int pages = 0;
                 Ui.Field<PrintDocument>(form, "MSPrintDocument").PrintPage += (sender, e) => pages++;
                 Ui.WhenOpen<PrintPreviewDialog>(preview =>
@@ -79,9 +78,8 @@ namespace MoisterAnalyser.Tests
                     preview.Close();
                 });
                 Ui.Find<ToolStrip>(form, "toolStrip1").Items["PrintPreview"].PerformClick();
-                Ui.Find<Button>(form, "btnStop").PerformClick();
                 Assert.Equal(3, pages);
-            }
+            });
         }
     }
 }

@@ -13,7 +13,7 @@ namespace MoisterAnalyser.Tests
     /// </summary>
     public class SerialTests
     {
-        static void BalanceSends(params string[] lines)
+        internal static void BalanceSends(params string[] lines)
         {
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!File.Exists(Path.Combine(dir.FullName, "stubs", "balance.sh")))
@@ -32,7 +32,7 @@ namespace MoisterAnalyser.Tests
         [Fact]
         public void LinesFromTheBalanceShowInMeasurementResultsUntilDisconnect()
         {
-            using (var form = Ui.Connected())
+            Ui.Connected(form =>
             {
                 var results = Ui.Find<RichTextBox>(form, "rtbReceive");
                 Assert.True(Ui.Find<GroupBox>(form, "gbMeasurementresult").Enabled);
@@ -55,27 +55,25 @@ namespace MoisterAnalyser.Tests
 
                 Ui.Find<Button>(form, "btnStart").PerformClick();
                 Ui.WaitFor(() => results.Text.Contains("9.99"));
-                Ui.Find<Button>(form, "btnStop").PerformClick();
-            }
+            });
         }
 
         [Fact]
         public void LongResultsKeepTheNewestText()
         {
-            using (var form = Ui.Connected())
+            Ui.Connected(form =>
             {
                 var results = Ui.Find<RichTextBox>(form, "rtbReceive");
                 BalanceSends("OLDEST" + new string('x', 700) + "END");
                 Ui.WaitFor(() => results.Text.Contains("END"));
                 BalanceSends("NEWEST");
                 Ui.WaitFor(() => results.Text.Contains("NEWEST"));
-                Ui.Find<Button>(form, "btnStop").PerformClick();
 
                 Assert.DoesNotContain("OLDEST", results.Text);
                 Assert.DoesNotContain("Date & Time", results.Text);
                 Assert.Contains(new string('x', 500) + "END", results.Text);
                 Assert.True(results.TextLength <= 600 + "NEWEST\r\n".Length);
-            }
+            });
         }
     }
 }

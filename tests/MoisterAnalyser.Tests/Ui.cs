@@ -24,23 +24,36 @@ namespace MoisterAnalyser.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        public static MainForm Connected()
+        /// <summary>
+        /// Opens MainForm as Program.Main does, connects to the balance's stand-in as a user would,
+        /// runs the job, then closes the window, which stops the port.
+        /// </summary>
+        public static void Connected(Action<MainForm> job)
         {
             var form = new MainForm();
-            form.Show();
-            Application.DoEvents();
-            // As a user would: pick the balance's port, then click Connect.
-            var port = Find<ComboBox>(form, "portNameComboBox");
-            port.Focus();
-            port.SelectedItem = "/dev/ttyUSB0";
-            Find<Button>(form, "btnStart").Focus();
-            Find<Button>(form, "btnStart").PerformClick();
-            return form;
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                var port = Find<ComboBox>(form, "portNameComboBox");
+                port.Focus();
+                port.SelectedItem = "/dev/ttyUSB0";
+                Find<Button>(form, "btnStart").Focus();
+                Find<Button>(form, "btnStart").PerformClick();
+                job(form);
+            }
+            finally
+            {
+                if (!form.IsDisposed)
+                {
+                    form.Close();
+                }
+            }
         }
 
         /// <summary>
-        /// Answers the next modal window of type T that the form opens, from a timer that runs in
-        /// the window's own message loop.
+        /// Answers the next modal window of type T that the form opens (Mono's file dialogs are
+        /// forms too), from a timer that runs in the window's own message loop.
         /// </summary>
         public static void WhenOpen<T>(Action<T> answer) where T : Form
         {
@@ -49,7 +62,7 @@ namespace MoisterAnalyser.Tests
             {
                 foreach (Form open in Application.OpenForms)
                 {
-                    if (open is T && open.Visible)
+                    if (open is T && open.Modal && open.Visible)
                     {
                         timer.Stop();
                         answer((T)open);
@@ -58,6 +71,24 @@ namespace MoisterAnalyser.Tests
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Types the path into the next file dialog's name box and presses its Save or Open.
+        /// </summary>
+        public static void ChooseFile(string path)
+        {
+            WhenOpen<Form>(dialog =>
+            {
+                foreach (Control box in dialog.Controls)
+                {
+                    if (box.GetType() == typeof(ComboBox) && ((ComboBox)box).DropDownStyle == ComboBoxStyle.DropDown)
+                    {
+                        box.Text = path;
+                    }
+                }
+                ((Button)dialog.AcceptButton).PerformClick();
+            });
         }
 
         public static void WaitFor(Func<bool> condition, int milliseconds = 5000)
