@@ -30,6 +30,31 @@ namespace MoisterAnalyser.Tests
         }
 
         [Fact]
+        public void ConnectOpensThePortWithTheChosenSettings()
+        {
+            var form = new MainForm();
+            form.Show();
+            var baud = Ui.Find<ComboBox>(form, "baudRateComboBox");
+            baud.Focus();
+            baud.SelectedItem = 19200;
+            Ui.Find<Button>(form, "btnStart").Focus();
+            Ui.Find<Button>(form, "btnStart").PerformClick();
+            try
+            {
+                // The pseudo-terminal keeps the line settings the program gave it.
+                var stty = new ProcessStartInfo("stty", "-F /dev/ttyUSB0 speed") { UseShellExecute = false, RedirectStandardOutput = true };
+                using (var process = Process.Start(stty))
+                {
+                    Assert.Equal("19200", process.StandardOutput.ReadToEnd().Trim());
+                }
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void LinesFromTheBalanceShowInMeasurementResultsUntilDisconnect()
         {
             Ui.Connected(form =>
