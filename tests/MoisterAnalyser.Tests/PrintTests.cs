@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -18,12 +17,8 @@ namespace MoisterAnalyser.Tests
 
         static string[] Pages(string pdf)
         {
-            var text = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
-            using (var process = Process.Start(text))
-            {
-                // pdftotext ends every page with a form feed.
-                return process.StandardOutput.ReadToEnd().Split('\f').Where(page => page.Trim().Length > 0).ToArray();
-            }
+            // pdftotext ends every page with a form feed.
+            return Ui.Run("pdftotext", "-layout \"" + pdf + "\" -").Split('\f').Where(page => page.Trim().Length > 0).ToArray();
         }
 
         static void Fill(MainForm form)
@@ -50,7 +45,8 @@ namespace MoisterAnalyser.Tests
             });
 
             string[] printed = null;
-            Ui.WaitFor(() => (printed = Directory.GetFiles(Printed, "*.pdf").Except(before).OrderBy(File.GetLastWriteTime).ToArray()).Length == 2, 60000);
+            // cups-pdf has written a file whole once its job has left the queue.
+            Ui.WaitFor(() => Ui.Run("lpstat", "-o").Trim() == "" && (printed = Directory.GetFiles(Printed, "*.pdf").Except(before).OrderBy(File.GetLastWriteTime).ToArray()).Length == 2, 60000);
             foreach (var pdf in printed)
             {
                 var pages = Pages(pdf);

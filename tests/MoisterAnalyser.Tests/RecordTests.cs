@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -121,16 +120,12 @@ namespace MoisterAnalyser.Tests
                 Ui.ChooseFile(file);
                 Tool(form, "CreatePDF");
             });
-            var text = new ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
-            using (var process = Process.Start(text))
+            var report = Ui.Run("pdftotext", "\"" + file + "\" -");
+            foreach (var name in new[] { "tbName", "tbSerialnr", "tbCustomeraddress", "rtbReceive", "tbRemarks" })
             {
-                var report = process.StandardOutput.ReadToEnd();
-                foreach (var name in new[] { "tbName", "tbSerialnr", "tbCustomeraddress", "rtbReceive", "tbRemarks" })
-                {
-                    Assert.Contains(name + " & <b> \"q\" 'a'", report);
-                }
-                Assert.Contains(Sampled.ToString("MM/dd/yyyy hh:mm:ss tt"), report);
+                Assert.Contains(name + " & <b> \"q\" 'a'", report);
             }
+            Assert.Contains(Sampled.ToString("MM/dd/yyyy hh:mm:ss tt"), report);
             File.Delete(file);
         }
 

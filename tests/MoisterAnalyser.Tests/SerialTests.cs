@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,13 +19,7 @@ namespace MoisterAnalyser.Tests
             {
                 dir = dir.Parent;
             }
-            var send = new ProcessStartInfo("bash", "stubs/balance.sh send") { WorkingDirectory = dir.FullName, UseShellExecute = false, RedirectStandardInput = true };
-            using (var process = Process.Start(send))
-            {
-                process.StandardInput.Write(string.Join("\n", lines) + "\n");
-                process.StandardInput.Close();
-                process.WaitForExit();
-            }
+            Ui.Run("bash", "\"" + Path.Combine(dir.FullName, "stubs", "balance.sh") + "\" send \"" + string.Join("\" \"", lines) + "\"");
         }
 
         [Fact]
@@ -42,11 +35,7 @@ namespace MoisterAnalyser.Tests
             try
             {
                 // The pseudo-terminal keeps the line settings the program gave it.
-                var stty = new ProcessStartInfo("stty", "-F /dev/ttyUSB0 speed") { UseShellExecute = false, RedirectStandardOutput = true };
-                using (var process = Process.Start(stty))
-                {
-                    Assert.Equal("19200", process.StandardOutput.ReadToEnd().Trim());
-                }
+                Assert.Equal("19200", Ui.Run("stty", "-F /dev/ttyUSB0 speed").Trim());
             }
             finally
             {

@@ -91,6 +91,15 @@ namespace MoisterAnalyser.Tests
             });
         }
 
+        public static string Run(string program, string arguments)
+        {
+            var start = new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var process = Process.Start(start))
+            {
+                return process.StandardOutput.ReadToEnd();
+            }
+        }
+
         public static void WaitFor(Func<bool> condition, int milliseconds = 5000)
         {
             var clock = Stopwatch.StartNew();
