@@ -1,15 +1,15 @@
 #!/usr/bin/env bash
 # Stand-in for the moisture-analyser balance, a device that is not rebuilt here (see the README).
 # "start" builds modemlines.so (the preload library the program runs with) and opens a pair of
-# pseudo-terminals with socat: /dev/ttyUSB0 for the program, $BALANCE_END for this stand-in.
+# pseudo-terminals with socat: /dev/ttyUSB0 for the program, /tmp/balance for this stand-in.
 # "send" writes what the balance would send, one line at a time with CR LF: its arguments, or
 # else the lines on its standard input.
 #   stubs/balance.sh start
 #   stubs/balance.sh send "Moisture 12.34 %" "Weight 1.234 g"
 set -eu
 here=$(cd "$(dirname "$0")" && pwd)
-port=${BALANCE_PORT:-/dev/ttyUSB0}
-end=${BALANCE_END:-/tmp/balance}
+port=/dev/ttyUSB0
+end=/tmp/balance
 
 case "${1:-}" in
 start)

@@ -4,7 +4,7 @@
 # cups-pdf's output folder (~/PDF for root).
 #   stubs/printer.sh start
 set -eu
-queue=${PRINTER_QUEUE:-PDF}
+queue=PDF
 
 case "${1:-}" in
 start)

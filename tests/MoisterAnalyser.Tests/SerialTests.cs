@@ -25,22 +25,19 @@ namespace MoisterAnalyser.Tests
         [Fact]
         public void ConnectOpensThePortWithTheChosenSettings()
         {
-            var form = new MainForm();
-            form.Show();
-            var baud = Ui.Find<ComboBox>(form, "baudRateComboBox");
-            baud.Focus();
-            baud.SelectedItem = 19200;
-            Ui.Find<Button>(form, "btnStart").Focus();
-            Ui.Find<Button>(form, "btnStart").PerformClick();
-            try
+            Ui.Connected(form =>
             {
+                // As a user would: disconnect, pick another baud rate, connect again.
+                Ui.Find<Button>(form, "btnStop").PerformClick();
+                var baud = Ui.Find<ComboBox>(form, "baudRateComboBox");
+                baud.Focus();
+                baud.SelectedItem = 19200;
+                Ui.Find<Button>(form, "btnStart").Focus();
+                Ui.Find<Button>(form, "btnStart").PerformClick();
+
                 // The pseudo-terminal keeps the line settings the program gave it.
                 Assert.Equal("19200", Ui.Run("stty", "-F /dev/ttyUSB0 speed").Trim());
-            }
-            finally
-            {
-                form.Close();
-            }
+            });
         }
 
         [Fact]
