@@ -349,7 +349,7 @@ namespace MoisterAnalyser
                 tbEmail.Text = result.CompanyEmail;
                 tbSteuernr.Text = result.CompanyTaxNumber;
 
-                cmbSelect.Text = result.DeviceName;
+                cmbSelect.SelectedIndex = cmbSelect.FindStringExact(result.DeviceName);
                 tbMax.Text = result.DeviceMaxGrams;
                 tbResolution.Text = result.DeviceResulution;
                 tbSerialnr.Text = result.DeviceSerialNumber;

@@ -93,6 +93,33 @@ namespace MoisterAnalyser.Tests
         }
 
         [Fact]
+        public void OpenARecordWithoutModelLeavesNoModelSelected()
+        {
+            var withModel = Temp(".ma");
+            var withoutModel = Temp(".ma");
+            Ui.Connected(form =>
+            {
+                var device = Ui.Find<ComboBox>(form, "cmbSelect");
+                device.SelectedIndex = 2;
+                Ui.ChooseFile(withModel);
+                Tool(form, "saveToolStripButton");
+                Menu(form, "newToolStripMenuItem");
+                Ui.ChooseFile(withoutModel);
+                Tool(form, "saveToolStripButton");
+
+                Ui.ChooseFile(withModel);
+                Menu(form, "openToolStripMenuItem");
+                Ui.ChooseFile(withoutModel);
+                Menu(form, "openToolStripMenuItem");
+
+                Assert.Equal(-1, device.SelectedIndex);
+                Assert.Equal("", device.Text);
+            });
+            File.Delete(withModel);
+            File.Delete(withoutModel);
+        }
+
+        [Fact]
         public void DeviceSelectionFillsMaxAndResolution()
         {
             Ui.Connected(form =>
