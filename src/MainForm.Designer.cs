@@ -458,7 +458,7 @@ namespace MoisterAnalyser
             this.baudRateComboBox.FormattingEnabled = true;
             this.baudRateComboBox.Items.AddRange(new object[] {
             "1200",
-            "4500",
+            "4800",
             "9600",
             "115200"});
             this.baudRateComboBox.Location = new System.Drawing.Point(77, 56);
