@@ -15,7 +15,7 @@ namespace MoisterAnalyser.Util
         /// <summary>
         /// PDF user space has 72 points per inch, so multiplying inches by this gives points.
         /// </summary>
-        internal static float TWIPS = 72f;              //One Inch
+        internal static float PointsPerInch = 72f;
 
         #region : Methods :
 
@@ -24,19 +24,18 @@ namespace MoisterAnalyser.Util
             #region Generate PDF using ITextSharp
 
             // 0.5 in = 36 pt, used for the left, right and bottom margins.
-            float PrintableWidth = (0.5f * TWIPS);
+            float Margin = (0.5f * PointsPerInch);
             // 1.15 in = 82.8 pt. On a 792 pt Letter page the body starts below y 709.2, clear of
             // the letterhead that reaches down to y 724.
-            float TopSpace = (1.15f * TWIPS);
+            float TopSpace = (1.15f * PointsPerInch);
 
-            Document pdfReport = new Document(PageSize.Letter, PrintableWidth, PrintableWidth, TopSpace, PrintableWidth);
+            Document pdfReport = new Document(PageSize.Letter, Margin, Margin, TopSpace, Margin);
             MemoryStream memoryStream = new MemoryStream();
             PdfWriter writer = PdfWriter.GetInstance(pdfReport, memoryStream);
 
-            writer.ViewerPreferences = 16777216;
+            writer.ViewerPreferences = PdfWriter.PrintScalingNone;
 
-            MyPageEvents Event = new MyPageEvents(data);
-            writer.PageEvent = Event;
+            writer.PageEvent = new MyPageEvents(data);
 
             // Open the Output Generator . . . [BEGIN]
             pdfReport.Open();
@@ -71,8 +70,7 @@ namespace MoisterAnalyser.Util
             public override void OnEndPage(PdfWriter pdfwriter, Document pdfdoc)
             {
                 //Page Number In Footer . . . [BEGIN]
-                BaseFont bf = null;
-                bf = BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252, false);
+                BaseFont bf = BaseFont.CreateFont(BaseFont.HELVETICA_BOLD, BaseFont.CP1252, false);
                 PdfContentByte f = pdfwriter.DirectContent;
                 int pageNumber = pdfwriter.PageNumber;
                 string text = "Page " + pageNumber;
@@ -106,14 +104,14 @@ namespace MoisterAnalyser.Util
                 header.ShowTextAligned(Element.ALIGN_RIGHT, data.CompanyAddress, 575f, 750, 0);
 
                 //Company Email
-                header.ShowTextAligned((int)iTextSharp.text.Element.ALIGN_RIGHT, "E-Mail : ", 440f, 738f, 0f);
+                header.ShowTextAligned(Element.ALIGN_RIGHT, "E-Mail : ", 440f, 738f, 0f);
                 // Labels end at a fixed x and values right-align at 575. This leaves 135 pt for
                 // the email and 75 pt for the phone before a value reaches its label.
-                header.ShowTextAligned((int)iTextSharp.text.Element.ALIGN_RIGHT, data.CompanyEmail, 575f, 738f, 0f);
+                header.ShowTextAligned(Element.ALIGN_RIGHT, data.CompanyEmail, 575f, 738f, 0f);
 
                 //Company Phone
-                header.ShowTextAligned((int)iTextSharp.text.Element.ALIGN_RIGHT, "Telephone : ", 500f, 724f, 0f);
-                header.ShowTextAligned((int)iTextSharp.text.Element.ALIGN_RIGHT, data.CompanyTelephone, 575f, 724f, 0f);
+                header.ShowTextAligned(Element.ALIGN_RIGHT, "Telephone : ", 500f, 724f, 0f);
+                header.ShowTextAligned(Element.ALIGN_RIGHT, data.CompanyTelephone, 575f, 724f, 0f);
 
 
                 header.EndText();
@@ -128,8 +126,8 @@ namespace MoisterAnalyser.Util
         //------------------------------Cell Header------------------------------
         private static PdfPCell GetHeaderCell(string pCaption, int ColSpan = 1)
         {
-            Font x_fntHeader = FontFactory.GetFont("Helvetica", 12f, 1, new Color(255, 255, 255));
-            // Style 1 is bold. The fill matches the company name colour in the letterhead.
+            Font x_fntHeader = FontFactory.GetFont("Helvetica", 12f, Font.BOLD, new Color(255, 255, 255));
+            // The fill matches the company name colour in the letterhead.
             PdfPCell hc = new PdfPCell(new Paragraph(pCaption, x_fntHeader)) { HorizontalAlignment = PdfPCell.ALIGN_LEFT };
             hc.BorderWidth = 0.5f;
             hc.PaddingBottom = 6f;
@@ -144,7 +142,7 @@ namespace MoisterAnalyser.Util
         //------------------------------Cell Left Align------------------------------
         private static PdfPCell GetLeftAlignCell(string pValue)
         {
-            Font x_fntNormal = FontFactory.GetFont("Helvetica", 11f, 0, new Color(0, 0, 0));
+            Font x_fntNormal = FontFactory.GetFont("Helvetica", 11f, Font.NORMAL, new Color(0, 0, 0));
             PdfPCell hc = new PdfPCell(new Paragraph(pValue, x_fntNormal)) { HorizontalAlignment = PdfPCell.ALIGN_LEFT };
             hc.BorderWidth = 0.5f;
             hc.PaddingBottom = 4f;
@@ -159,7 +157,7 @@ namespace MoisterAnalyser.Util
         /// </summary>
         private static PdfPCell GetLeftAlignCell(string pValue, int ColSpan = 1)
         {
-            Font x_fntNormal = FontFactory.GetFont("Helvetica", 11f, 0, new Color(0, 0, 0));
+            Font x_fntNormal = FontFactory.GetFont("Helvetica", 11f, Font.NORMAL, new Color(0, 0, 0));
             PdfPCell hc = new PdfPCell(new Paragraph(pValue, x_fntNormal)) { HorizontalAlignment = PdfPCell.ALIGN_LEFT };
             hc.BorderWidth = 0.5f;
             hc.PaddingBottom = 4f;
@@ -173,7 +171,7 @@ namespace MoisterAnalyser.Util
         //------------------------------Cell Right Align------------------------------
         private static PdfPCell GetRightAlignCell(string pValue)
         {
-            Font x_fntNormal = FontFactory.GetFont("Helvetica", 11f, 0, new Color(0, 0, 0));
+            Font x_fntNormal = FontFactory.GetFont("Helvetica", 11f, Font.NORMAL, new Color(0, 0, 0));
             PdfPCell hc = new PdfPCell(new Paragraph(pValue, x_fntNormal)) { HorizontalAlignment = PdfPCell.ALIGN_RIGHT };
             hc.BorderWidth = 0.5f;
             hc.PaddingBottom = 4f;
@@ -186,7 +184,7 @@ namespace MoisterAnalyser.Util
         //------------------------------Cell Center Align------------------------------
         private static PdfPCell GetCenterAlignCell(string pValue)
         {
-            Font x_fntNormal = FontFactory.GetFont("Helvetica", 11f, 0, new Color(0, 0, 0));
+            Font x_fntNormal = FontFactory.GetFont("Helvetica", 11f, Font.NORMAL, new Color(0, 0, 0));
             PdfPCell hc = new PdfPCell(new Paragraph(pValue, x_fntNormal)) { HorizontalAlignment = PdfPCell.ALIGN_CENTER };
             hc.BorderWidth = 0.5f;
             hc.PaddingBottom = 4f;
