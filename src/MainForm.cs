@@ -97,14 +97,14 @@ namespace MoisterAnalyser
             }
 
             // Append too big.
-            int len = 600;
+            int maxLength = 600;
             // The receive box is cut down to its last 600 characters before new data is appended.
             // For example, 750 characters lose the first 150. The box can still exceed 600 by one
             // chunk until the next event.
-            if (rtbReceive.TextLength > len)
+            if (rtbReceive.TextLength > maxLength)
             {
                 // Remove(0, n) drops the oldest text and keeps the newest.
-                rtbReceive.Text = rtbReceive.Text.Remove(0, rtbReceive.TextLength - len);
+                rtbReceive.Text = rtbReceive.Text.Remove(0, rtbReceive.TextLength - maxLength);
             }
 
             // Incoming bytes are decoded as ASCII, so any byte above 127 becomes '?'.
@@ -475,7 +475,7 @@ namespace MoisterAnalyser
         /// </summary>
         private MoisterInfo ReadData()
         {
-            var deviceInfo = new MoisterInfo
+            return new MoisterInfo
             {
                 CompanyName = tbName.Text,
                 CompanyTelephone = tbTel.Text,
@@ -518,8 +518,6 @@ namespace MoisterAnalyser
                 SettingsParity = parityComboBox.Text,
                 SettingsStopBits = stopBitsComboBox.Text
             };
-
-            return deviceInfo;
         }
 
         /// <summary>
@@ -555,9 +553,7 @@ namespace MoisterAnalyser
             dlg.Filter = "*.pdf|*.pdf";
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                var deviceInfo = ReadData();
-
-                System.IO.File.WriteAllBytes(dlg.FileName, ReportGenerator.GenerateReport(deviceInfo));
+                System.IO.File.WriteAllBytes(dlg.FileName, ReportGenerator.GenerateReport(ReadData()));
             }
         }
 
@@ -618,7 +614,7 @@ namespace MoisterAnalyser
         {
             // The same pen draws the header rule at y=120 and the footer rule at y=1050 on every
             // page.
-            Pen blackPen = new Pen(Color.DarkRed, 4);
+            Pen rulePen = new Pen(Color.DarkRed, 4);
 
             // These are the header rule endpoints, from x 20 to 800 at y 120, just under the
             // company block.
@@ -641,7 +637,7 @@ namespace MoisterAnalyser
                 e.Graphics.DrawString(": " + tbEmail.Text, new Font("Helvetica", 8, FontStyle.Regular), Brushes.DarkSlateBlue, new Point(580, 80));
                 e.Graphics.DrawString("Tax Nr.", new Font("Helvetica", 8, FontStyle.Bold), Brushes.DarkSlateBlue, new Point(500, 100));
                 e.Graphics.DrawString(": " + tbSteuernr.Text, new Font("Helvetica", 8, FontStyle.Regular), Brushes.DarkSlateBlue, new Point(580, 100));
-                e.Graphics.DrawLine(blackPen, x, y, x1, y1);
+                e.Graphics.DrawLine(rulePen, x, y, x1, y1);
 
                 e.Graphics.DrawString("Device Information", new Font("Helvetica", 16, FontStyle.Bold), Brushes.DarkSlateBlue, new Point(75, 200));
                 e.Graphics.DrawString("Model", new Font("Helvetica", 10, FontStyle.Bold), Brushes.Black, new Point(75, 250));
@@ -678,7 +674,7 @@ namespace MoisterAnalyser
                 e.Graphics.DrawString(": " + tbCollectionsite.Text, new Font("Helvetica", 10, FontStyle.Regular), Brushes.Black, new Point(400, 880));
                 e.Graphics.DrawString("Collection Date&Time", new Font("Helvetica", 10, FontStyle.Bold), Brushes.Black, new Point(75, 910));
                 e.Graphics.DrawString(": " + dateTimePicker1.Text, new Font("Helvetica", 10, FontStyle.Regular), Brushes.Black, new Point(400, 910));
-                e.Graphics.DrawLine(blackPen, left, top, right, bottom);
+                e.Graphics.DrawLine(rulePen, left, top, right, bottom);
 
                 // The page counter advances before returning, so the next call prints page 2.
                 currentPage++;
@@ -695,7 +691,7 @@ namespace MoisterAnalyser
                 e.Graphics.DrawString(": " + tbEmail.Text, new Font("Helvetica", 8, FontStyle.Regular), Brushes.DarkSlateBlue, new Point(580, 80));
                 e.Graphics.DrawString("Tax Nr.", new Font("Helvetica", 8, FontStyle.Bold), Brushes.DarkSlateBlue, new Point(500, 100));
                 e.Graphics.DrawString(": " + tbSteuernr.Text, new Font("Helvetica", 8, FontStyle.Regular), Brushes.DarkSlateBlue, new Point(580, 100));
-                e.Graphics.DrawLine(blackPen, x, y, x1, y1);
+                e.Graphics.DrawLine(rulePen, x, y, x1, y1);
 
                 e.Graphics.DrawString("Customer Information", new Font("Helvetica", 16, FontStyle.Bold), Brushes.DarkSlateBlue, new Point(75, 200));
                 e.Graphics.DrawString("Customer Number", new Font("Helvetica", 10, FontStyle.Bold), Brushes.Black, new Point(75, 250));
@@ -717,7 +713,7 @@ namespace MoisterAnalyser
                 // The measurement text is drawn from a single point at (75,580), and the lines in
                 // it set the height.
                 e.Graphics.DrawString(rtbReceive.Text, new Font("Helvetica", 10, FontStyle.Regular), Brushes.Black, new Point(75, 580));
-                e.Graphics.DrawLine(blackPen, left, top, right, bottom);
+                e.Graphics.DrawLine(rulePen, left, top, right, bottom);
 
                 currentPage++;
                 e.HasMorePages = true;
@@ -733,11 +729,11 @@ namespace MoisterAnalyser
                 e.Graphics.DrawString(": " + tbEmail.Text, new Font("Helvetica", 8, FontStyle.Regular), Brushes.DarkSlateBlue, new Point(580, 80));
                 e.Graphics.DrawString("Tax Nr.", new Font("Helvetica", 8, FontStyle.Bold), Brushes.DarkSlateBlue, new Point(500, 100));
                 e.Graphics.DrawString(": " + tbSteuernr.Text, new Font("Helvetica", 8, FontStyle.Regular), Brushes.DarkSlateBlue, new Point(580, 100));
-                e.Graphics.DrawLine(blackPen, x, y, x1, y1);
+                e.Graphics.DrawLine(rulePen, x, y, x1, y1);
 
                 e.Graphics.DrawString("Remarks", new Font("Helvetica", 16, FontStyle.Bold), Brushes.DarkSlateBlue, new Point(75, 200));
                 e.Graphics.DrawString(tbRemarks.Text, new Font("Helvetica", 10, FontStyle.Regular), Brushes.Black, new Point(75, 250));
-                e.Graphics.DrawLine(blackPen, left, top, right, bottom);
+                e.Graphics.DrawLine(rulePen, left, top, right, bottom);
                 // HasMorePages false ends the job. The counter goes back to 1 so the next print or
                 // preview starts at page 1.
                 e.HasMorePages = false;
